@@ -86,11 +86,11 @@ namespace leters_numbers
                             break;
                         case 3:
                             digitos[b] += " Treinta";
-                            if (num % 10 != 0) digitos[b] += " y ";
+                            if (num % 10 != 0) digitos[b] += " y";
                             break;
                         case 4:
                             digitos[b] += " Cuarenta";
-                            if (num % 10 != 0) digitos[b] += " y ";
+                            if (num % 10 != 0) digitos[b] += " y";
                             break;
                         case 5:
                             digitos[b] += " Cincuenta";
@@ -124,10 +124,10 @@ namespace leters_numbers
                             else
                             {
                                 // A lone 1 reads "Uno" only in the lowest group and "Un" in the
-                                // even groups above it. In odd (thousands) groups it adds nothing,
-                                // so the group reads just "Mil".
+                                // groups above it. An odd (thousands) group that is exactly 1 adds
+                                // nothing, so the group reads just "Mil".
                                 if (b == 0) digitos[b] += " Uno";
-                                else if (b % 2 == 0) digitos[b] += " Un";
+                                else if (b % 2 == 0 || num != 1) digitos[b] += " Un";
                             }
                             break;
                         case 2:
@@ -218,8 +218,8 @@ namespace leters_numbers
                         }
                     }
                     // Odd groups sit a thousand above the even group below them, so they take
-                    // "Mil".
-                    if (b % 2 != 0 && b != 0) digitos[b] += " Mil";
+                    // "Mil". A group of 0 adds no "Mil".
+                    if (b % 2 != 0 && num != 0) digitos[b] += " Mil";
 
                     // Shows the hundreds, tens and units digits of this group, followed by the
                     // words built for it.
