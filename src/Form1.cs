@@ -20,12 +20,12 @@ namespace leters_numbers
             // Each digitos entry starts as null. Appending with += treats null as empty, so the
             // first append gives just the added text.
             string[] unidades, digitos;
-            if (long.TryParse(txtnum.Text,out num))
+            if (long.TryParse(txtnum.Text,out num) && num >= 0)
             {
-                // One group for every three characters, rounded up. For example, "1234567" has 7
-                // characters, which gives 3 groups.
-                i = (int)Math.Ceiling(txtnum.Text.Length/3.0);
-                numerodt = txtnum.Text;
+                // One group for every three digits of the number, rounded up. For example, 1234567
+                // has 7 digits, which gives 3 groups.
+                i = (int)Math.Ceiling(num.ToString().Length/3.0);
+                numerodt = num.ToString();
                 unidades = new string[i];
                 digitos = new string[i];
                 for (int b=0;b<i;b++)
@@ -80,7 +80,7 @@ namespace leters_numbers
                             break;
                         case 2:
                             // When the units digit is not zero, "Veinti" is written as a prefix
-                            // and the units word follows it.
+                            // and the units word is joined to it after the units switch.
                             if (num % 10 != 0) digitos[b] += " Veinti";
                             else digitos[b] += " Veinte";
                             break;
@@ -163,16 +163,22 @@ namespace leters_numbers
                             else digitos[b] += " Nueve";
                             break;
                         case 0:
-                            // A zero units digit adds a word only in the case of ten. Otherwise
-                            // the tens or hundreds word already covers it.
+                            // A zero units digit adds a word only in the case of ten, or when the
+                            // whole number is zero. Otherwise the other words already cover it.
                             if (ut == 1) digitos[b] += " Diez";
+                            else if (num == 0 && i == 1) digitos[b] += " Cero";
                             break;
                     }
+                    // "Veinti" and the units word make one word, as in "Veintidos".
+                    if (ut == 2 && unid != 0) digitos[b] = digitos[b].Substring(0, digitos[b].LastIndexOf(' ')) + digitos[b].Substring(digitos[b].LastIndexOf(' ') + 1).ToLower();
                     // Even groups after the first each step up by a factor of a million: group 2
-                    // is millions, group 4 is billions, and so on. The singular form is used only
-                    // when the group's value is exactly 1. A group of 0 adds no scale word.
+                    // is millions, group 4 is billions, and so on. The scale word counts this group
+                    // together with the thousands group above it, so 5000000000 reads "Cinco Mil"
+                    // "Millones". The singular form is used only when that count is exactly 1, and
+                    // a count of 0 adds no scale word.
                     if (b % 2 == 0 && b != 0)
                     {
+                        if (numerodt.Length > 3) num += long.Parse(numerodt.Remove(numerodt.Length - 3)) % 1000 * 1000;
                         switch (b)
                         {
                             case 2:

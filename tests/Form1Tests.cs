@@ -51,9 +51,11 @@ namespace leters_numbers.Tests
 
         [Theory]
         [InlineData("31", new[] { "0,3,1, Treinta y Uno" })]
-        [InlineData("21000", new[] { "0,0,0,", "0,2,1, Veinti Un Mil" })]
+        [InlineData("21000", new[] { "0,0,0,", "0,2,1, Veintiun Mil" })]
         [InlineData("1000", new[] { "0,0,0,", "0,0,1, Mil" })]
+        [InlineData("1000 ", new[] { "0,0,0,", "0,0,1, Mil" })]
         [InlineData("1000000", new[] { "0,0,0,", "0,0,0,", "0,0,1, Un Millón" })]
+        [InlineData("5000000000", new[] { "0,0,0,", "0,0,0,", "0,0,0, Millones", "0,0,5, Cinco Mil" })]
         public void JoinsTensUnitsAndThousands(string text, string[] expected)
         {
             Assert.Equal(expected, Convert(text));
@@ -70,6 +72,7 @@ namespace leters_numbers.Tests
         [Theory]
         [InlineData("")]
         [InlineData("doce")]
+        [InlineData("-5")]
         public void ShowsNothingForInputThatIsNotAWholeNumber(string text)
         {
             Assert.Empty(Convert(text));
