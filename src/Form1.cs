@@ -16,17 +16,16 @@ namespace leters_numbers
         /// </summary>
         private void btnconvertir_Click(object sender, EventArgs e)
         {
-            long num; int i;string numerodt,u;
+            long num; int i;string numerodt;
             // Each digitos entry starts as null. Appending with += treats null as empty, so the
             // first append gives just the added text.
-            string[] unidades, digitos;
+            string[] digitos;
             if (long.TryParse(txtnum.Text,out num) && num >= 0)
             {
                 // One group for every three digits of the number, rounded up. For example, 1234567
                 // has 7 digits, which gives 3 groups.
                 i = (int)Math.Ceiling(num.ToString().Length/3.0);
                 numerodt = num.ToString();
-                unidades = new string[i];
                 digitos = new string[i];
                 for (int b=0;b<i;b++)
                 {
