@@ -68,9 +68,8 @@ namespace leters_numbers
                             digitos[b] += "Novecientos";
                             break;
                     }
-                    // The subtraction reduces to num % 100, so ut is the tens digit. For example,
-                    // 347 gives 47 / 10 = 4.
-                    long ut = (num - (num - num % 100)) / 10;
+                    // ut is the tens digit. For example, 347 gives 47 / 10 = 4.
+                    long ut = num % 100 / 10;
                     switch(ut)
                     {
                         // Ten to nineteen add nothing here. The units switch writes them as a
