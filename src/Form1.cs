@@ -16,7 +16,7 @@ namespace leters_numbers
         /// </summary>
         private void btnconvertir_Click(object sender, EventArgs e)
         {
-            long num; int i;string numerodt;
+            long num; int grupos;string numerodt;
             // Each digitos entry starts as null. Appending with += treats null as empty, so the
             // first append gives just the added text.
             string[] digitos;
@@ -24,18 +24,18 @@ namespace leters_numbers
             {
                 // One group for every three digits of the number, rounded up. For example, 1234567
                 // has 7 digits, which gives 3 groups.
-                i = (int)Math.Ceiling(num.ToString().Length/3.0);
+                grupos = (int)Math.Ceiling(num.ToString().Length/3.0);
                 numerodt = num.ToString();
-                digitos = new string[i];
-                for (int b=0;b<i;b++)
+                digitos = new string[grupos];
+                for (int b=0;b<grupos;b++)
                 {
                     // Takes the last three characters as the current group. When three or fewer
                     // remain, the whole remainder is the group.
                     if (numerodt.Length>3) num = long.Parse(numerodt.Substring(numerodt.Length - 3,3));
                     else num = long.Parse(numerodt);
-                    // dn is the hundreds digit of the group. For example, 347 / 100 = 3.
-                    long dn = num / 100;
-                    switch(dn)// DIGITOS EN ESPAÑOL DE NUMEROS
+                    // centenas is the hundreds digit of the group. For example, 347 / 100 = 3.
+                    long centenas = num / 100;
+                    switch(centenas)// DIGITOS EN ESPAÑOL DE NUMEROS
                     {
                         case 1:
                             digitos[b] += "Cien";
@@ -68,9 +68,9 @@ namespace leters_numbers
                             digitos[b] += "Novecientos";
                             break;
                     }
-                    // ut is the tens digit. For example, 347 gives 47 / 10 = 4.
-                    long ut = num % 100 / 10;
-                    switch(ut)
+                    // decenas is the tens digit. For example, 347 gives 47 / 10 = 4.
+                    long decenas = num % 100 / 10;
+                    switch(decenas)
                     {
                         // Ten to nineteen add nothing here. The units switch writes them as a
                         // single word, such as "Once" or "Diez".
@@ -118,7 +118,7 @@ namespace leters_numbers
                         case 1:
                             // A tens digit of 1 turns the units digit into a teen word instead of
                             // a plain digit word.
-                            if (ut == 1) digitos[b] += " Once";
+                            if (decenas == 1) digitos[b] += " Once";
                             else
                             {
                                 // A lone 1 reads "Uno" only in the lowest group and "Un" in the
@@ -129,46 +129,46 @@ namespace leters_numbers
                             }
                             break;
                         case 2:
-                            if (ut == 1) digitos[b] += " Doce";
+                            if (decenas == 1) digitos[b] += " Doce";
                             else digitos[b] += " Dos";
                             break;
                         case 3:
-                            if (ut == 1) digitos[b] += " Trece";
+                            if (decenas == 1) digitos[b] += " Trece";
                             else digitos[b] += " Tres";
                             break;
                         case 4:
-                            if (ut == 1) digitos[b] += " Catorce";
+                            if (decenas == 1) digitos[b] += " Catorce";
                             else digitos[b] += " Cuatro";
                             break;
                         case 5:
-                            if (ut == 1) digitos[b] += " Quince";
+                            if (decenas == 1) digitos[b] += " Quince";
                             else digitos[b] += " Cinco";
                             break;
                         case 6:
-                            if (ut == 1) digitos[b] += " Dieciseis";
+                            if (decenas == 1) digitos[b] += " Dieciseis";
                             else digitos[b] += " Seis";
                             break;
                         case 7:
-                            if (ut == 1) digitos[b] += " Diecisiete";
+                            if (decenas == 1) digitos[b] += " Diecisiete";
                             else digitos[b] += " Siete";
                             break;
                         case 8:
-                            if (ut == 1) digitos[b] += " Dieciocho";
+                            if (decenas == 1) digitos[b] += " Dieciocho";
                             else digitos[b] += " Ocho";
                             break;
                         case 9:
-                            if (ut == 1) digitos[b] += " Diecinueve";
+                            if (decenas == 1) digitos[b] += " Diecinueve";
                             else digitos[b] += " Nueve";
                             break;
                         case 0:
                             // A zero units digit adds a word only in the case of ten, or when the
                             // whole number is zero. Otherwise the other words already cover it.
-                            if (ut == 1) digitos[b] += " Diez";
-                            else if (num == 0 && i == 1) digitos[b] += " Cero";
+                            if (decenas == 1) digitos[b] += " Diez";
+                            else if (num == 0 && grupos == 1) digitos[b] += " Cero";
                             break;
                     }
                     // "Veinti" and the units word make one word, as in "Veintidos".
-                    if (ut == 2 && unid != 0) digitos[b] = digitos[b].Substring(0, digitos[b].LastIndexOf(' ')) + digitos[b].Substring(digitos[b].LastIndexOf(' ') + 1).ToLower();
+                    if (decenas == 2 && unid != 0) digitos[b] = digitos[b].Substring(0, digitos[b].LastIndexOf(' ')) + digitos[b].Substring(digitos[b].LastIndexOf(' ') + 1).ToLower();
                     // Even groups after the first each step up by a factor of a million: group 2
                     // is millions, group 4 is billions, and so on. The scale word counts this group
                     // together with the thousands group above it, so 5000000000 reads "Cinco Mil"
@@ -227,7 +227,7 @@ namespace leters_numbers
 
                     // Shows the hundreds, tens and units digits of this group, followed by the
                     // words built for it.
-                    MessageBox.Show(dn.ToString()+","+ut.ToString()+","+unid.ToString()+","+digitos[b]);
+                    MessageBox.Show(centenas.ToString()+","+decenas.ToString()+","+unid.ToString()+","+digitos[b]);
                     // Drops the group just handled so the next pass reads the next three digits
                     // up. When three or fewer characters remain the text is left as is, and the
                     // loop ends because the group count is reached.
